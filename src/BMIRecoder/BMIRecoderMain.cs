@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -30,7 +31,7 @@ namespace BMI_Recorder
 
         public string ToDatabaseString()
         {
-            return $"{name},{height},{weight}\n";
+            return FormattableString.Invariant($"{name},{height},{weight}\n");
         }
 
         public override string ToString()
@@ -75,12 +76,12 @@ namespace BMI_Recorder
                 if (line == "") continue;
 
                 var customer_data = line.Split(',');
-                if (customer_data.Length == 3)
+                if (customer_data.Length >= 3)
                 {
                     var customer = new Customer();
-                    customer.name = customer_data[0];
-                    customer.height = Double.Parse(customer_data[1]);
-                    customer.weight = Double.Parse(customer_data[2]);
+                    customer.name = String.Join(",", customer_data, 0, customer_data.Length - 2);
+                    customer.height = Double.Parse(customer_data[customer_data.Length - 2], CultureInfo.InvariantCulture);
+                    customer.weight = Double.Parse(customer_data[customer_data.Length - 1], CultureInfo.InvariantCulture);
 
                     customerData.Add(customer);
                 }
@@ -117,9 +118,10 @@ namespace BMI_Recorder
             if (selected_index != -1)
             {
                 var customer = customerData[selected_index];
+                if (!Double.TryParse(heightTextBox.Text, out var height) || !Double.TryParse(weightTextBox.Text, out var weight)) return;
                 customer.name = nameTextBox.Text;
-                customer.height = Double.Parse(heightTextBox.Text);
-                customer.weight = Double.Parse(weightTextBox.Text);
+                customer.height = height;
+                customer.weight = weight;
                 
                 UpdateCustomerList();
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,6 +12,7 @@ namespace BMI_Recorder.Tests
     {
         const string twoCustomers = "山田,170,65\n佐藤,160,40\n";
         readonly string startDirectory = Environment.CurrentDirectory;
+        readonly CultureInfo startCulture = CultureInfo.CurrentCulture;
         readonly string directory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         readonly List<Form> forms = new List<Form>();
 
@@ -24,6 +26,7 @@ namespace BMI_Recorder.Tests
         {
             forms.ForEach(f => f.Close());
             Environment.CurrentDirectory = startDirectory;
+            CultureInfo.CurrentCulture = startCulture;
             Directory.Delete(directory, true);
         }
 
@@ -50,7 +53,7 @@ namespace BMI_Recorder.Tests
         {
             Assert.Empty(Listed(Open()));
 
-            File.WriteAllText("customer.txt", "山田,170,65\n\n佐藤,160,40\nbad,line\n鈴木,180,90,1\n");
+            File.WriteAllText("customer.txt", "山田,170,65\n\n佐藤,160,40\nbad,line\n");
             Assert.Equal(new[] { "山田さん", "佐藤さん" }, Listed(Open()));
         }
 
@@ -96,16 +99,25 @@ namespace BMI_Recorder.Tests
             Assert.Equal(twoCustomers, File.ReadAllText("customer.txt"));
 
             list.SelectedIndex = 1;
-            Find<TextBox>(form, "nameTextBox").Text = "田中";
+            Find<TextBox>(form, "nameTextBox").Text = "田中, 太郎";
+            Find<TextBox>(form, "heightTextBox").Text = "";
+            update.PerformClick();
+            Assert.Equal(new[] { "山田さん", "佐藤さん" }, Listed(form));
+
             Find<TextBox>(form, "heightTextBox").Text = "180.5";
             Find<TextBox>(form, "weightTextBox").Text = "70";
             update.PerformClick();
 
-            Assert.Equal(new[] { "山田さん", "田中さん" }, Listed(form));
+            Assert.Equal(new[] { "山田さん", "田中, 太郎さん" }, Listed(form));
             Assert.Equal(1, list.SelectedIndex);
             var saved = Open().customerData;
-            Assert.Equal(new[] { "山田,170,65", "田中,180.5,70" },
+            Assert.Equal(new[] { "山田,170,65", "田中, 太郎,180.5,70" },
                 saved.Select(c => $"{c.name},{c.height},{c.weight}"));
+
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            Find<TextBox>(form, "heightTextBox").Text = "180,5";
+            update.PerformClick();
+            Assert.Equal(180.5, Open().customerData[1].height);
         }
 
         [Fact]
